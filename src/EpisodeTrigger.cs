@@ -1,0 +1,101 @@
+/// <summary>
+/// UNDEFINED is 0. Triggers are numbered by position, so adding one anywhere but at the end
+/// renumbers every trigger after it.
+/// </summary>
+public enum EpisodeTrigger
+{
+	UNDEFINED,
+	OnTutorialFinished,
+	OnScenarioFinalConditions,
+	OnFlyClicked,
+	OnSailClicked,
+	OnEnterFerry,
+	OnEnterPlace,
+	OnLeavePlace,
+	OnGotoMapClicked,
+	/// <summary>
+	/// The generic enter and leave triggers come before the per-building pairs. Both kinds are
+	/// distinct values, so a handler for one does not receive the other.
+	/// </summary>
+	OnEnterBuilding,
+	OnLeaveBuilding,
+	OnEnterPalace,
+	OnLeavePalace,
+	OnEnterTownHall,
+	OnLeaveTownHall,
+	OnEnterMagicShop,
+	OnLeaveMagicShop,
+	OnEnterSchool,
+	OnLeaveSchool,
+	OnEnterShrine,
+	OnLeaveShrine,
+	OnEnterTavern,
+	OnLeaveTavern,
+	OnEnterMarket,
+	OnLeaveMarket,
+	/// <summary>
+	/// The merchant guild alone has a click trigger as well as enter and leave triggers.
+	/// </summary>
+	OnClickMerchantGuild,
+	OnEnterMerchantGuild,
+	OnLeaveMerchantGuild,
+	OnEnterWorkshop,
+	OnLeaveWorkshop,
+	OnEnterSeaport,
+	OnLeaveSeaport,
+	OnEnterAirport,
+	OnLeaveAirport,
+	OnEnterMine,
+	OnLeaveMine,
+	OnEnterRuins,
+	OnLeaveRuins,
+	OnEnterMap,
+	OnLeaveMap,
+	OnDragonAttack,
+	OnTravelStart,
+	OnTravelDayStarted,
+	OnTravelDayFinished,
+	OnTravelDayHalf,
+	OnTravelEnd,
+	OnTravelEndLate,
+	OnSpecialistAdded,
+	OnCartAdded,
+	OnAirShipAdded,
+	OnSeaShipAdded,
+	OnMoneyChanged,
+	OnDiamondsChanged,
+	OnItemSold,
+	OnItemBought,
+	OnGoodsSold,
+	OnGoodsBought,
+	OnDealWithSpecialistAtTavern,
+	OnDealWithPeasantAtTavernStarted,
+	OnDealWithPeasantAtTavernFinished,
+	OnTravelBridgeEnter,
+	OnTravelBoarderEnter,
+	OnQuestStepsOmitted,
+	OnQuestFailed,
+	OnRankUpQuestFailed,
+	/// <summary>
+	/// These per-building quest triggers follow BuildingType's order but are numbered independently
+	/// of it, so the two cannot be converted by casting.
+	/// </summary>
+	OnMarketQuest,
+	OnWorkshopQuest,
+	OnTavernQuest,
+	OnPalaceQuest,
+	OnTownhallQuest,
+	OnMagicShopQuest,
+	OnAirportQuest,
+	OnShrineQuest,
+	OnBankQuest,
+	OnSeaportQuest,
+	OnSchoolQuest,
+	OnMerchantGuildQuest,
+	OnMineQuest,
+	OnRuinsQuest,
+	OnAirFlyStart,
+	OnQuestSuccess,
+	OnQuestStepFinished,
+	OnTavernDrink
+}
