@@ -403,4 +403,45 @@ public class PL
 	public const string WORKSHOP_SELL="Sprzedaj";
 	public const string WORKSHOP_REPAIR="Napraw";
 	//POPUPS Finish
+	//gaps: episode texts
+	public const string OnPartyHerbSell="Na zabawie w gospodzie jeden z biesiadników wypytuje o górskie ziele. Za całe, które wieziesz, oferuje {0} trigonów.";
+	public const string OnPartyHerbSell_OPTION_0="Sprzedaję.";
+	public const string OnPartyHerbSell_OPTION_1="Nie sprzedam.";
+	public const string OnPartyHerbSell_No="Biesiadnicy wypytywali o górskie ziele, ale nikt nie chciał za nie zapłacić.";
+	public const string OnPartyHerbSell_NoHerb="Nie masz przy sobie górskiego ziela. Biesiadnik odchodzi zawiedziony.";
+	public const string OnPartyHerbSell_Time="Dziś już bawiłeś się w gospodzie. Wróć innego dnia.";
+	public const string ScenarioFinal="Gratulacje kupcu! Scenariusz został ukończony.";
+	public const string QuestSummary="Zadanie ukończone.";
+	public const string FerryCross="Przeprawiasz się promem na drugi brzeg rzeki.";
+	//gaps: model texts
+	public const string BUILDING_BUY_NO_MONEY="Masz tylko {0} trygonów, a ten budynek kosztuje {1} trygonów.";
+	public const string BUILDING_BUY_QUESTION="Czy chcesz kupić ten budynek za {0} trygonów?";
+	public const string BUILDING_BUY_STORAGE_QUESTION="Czy chcesz kupić magazyn za {0} trygonów?";
+	public const string Item_ArmsConfiscateMsg="Urzędnik zwrócił Ci równowartość skonfiskowanej broni: ^";
+	public const string Tavern_PeasantHire="Szukam pracy, panie. Mogę powozić Twoim wozem, jeśli uczciwie zapłacisz.";
+	public const string M_Buy="Kup";
+	public const string M_Sell="Sprzedaj";
+	public const string M_Repair="Napraw";
+	public const string Calculator_NoCrew="Do {0} nowych pojazdów potrzebujesz {1} ludzi. Brakuje Ci {2} ludzi.";
+	public const string Calculator_NoCapacity="Po sprzedaży {0} pojazdów zabraknie {1}kg miejsca na Twoje towary.";
+	public const string Calculator_NoCapacity2="Po zamontowaniu {0} lodówek zabraknie {1}kg miejsca na Twoje towary.";
+	public const string Calculator_NoWagons="Nie możesz sprzedać wszystkich wozów.";
+	public const string Calculator_NoSeaShips="Nie możesz sprzedać wszystkich statków.";
+	public const string Calculator_NoAirShips="Nie możesz sprzedać wszystkich sterowców.";
+	public const string Calculator_FridgeNoWagons="Masz za mało wozów na {0} lodówek. Na jednym wozie mieści się jedna lodówka.";
+	public const string Calculator_FridgeNoBigWagons="Masz za mało krytych wozów na {0} dużych lodówek. Na jednym wozie mieści się jedna lodówka.";
+	public const string ITEM_PIRATE_DEBT="weksel dłużny pirata - można go spieniężyć.";
+	public const string ITEM_BANDIT_DEBT="weksel dłużny zbójcy - można go spieniężyć.";
+	public const string ITEM_ARMS_PAPERS="pokwitowanie za skonfiskowaną broń - ratusz miasta wypłaca jej równowartość.";
+	public const string ITEM_BLOODLINE_RING="rodowy pierścień - pamiątka po przodkach.";
+	public const string ITEM_NAME_PIRATE_DEBT="dług pirata";
+	public const string ITEM_NAME_BANDIT_DEBT="dług zbójcy";
+	public const string ITEM_NAME_ARMS_PAPERS="pokwitowanie za broń";
+	public const string ITEM_NAME_BLOODLINE_RING="rodowy pierścień";
+	//gaps: hint texts (ButtonBase.Hint)
+	public const string HINT_BUY_AVERGE_PRICE="Średnia cena, po której kupiłeś ten towar.";
+	public const string HINT_CUSTOMS_DUTY="Cło, które płacisz przy wwozie towarów do miasta.";
+	public const string HINT_QUESTS="Zadania, które teraz wykonujesz.";
+	public const string HINT_SEASONS="Pora roku zmienia ceny towarów i stan dróg.";
+	public const string HINT_SOCIAL_RANK="Twoja pozycja społeczna otwiera przed Tobą kolejne budynki.";
 }

@@ -1,4 +1,4 @@
-using Belvilor;
+using static Belvilor;
 using System;
 using UnityEngine;
 

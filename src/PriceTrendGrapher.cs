@@ -1,6 +1,5 @@
 using UnityEngine;
 using PelsaRel.Statistics;
-using PelsaRel.NginxLog;
 using PelsaRel;
 
 /// <summary>

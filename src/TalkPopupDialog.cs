@@ -202,7 +202,7 @@ public class TalkPopupDialog : global::PopupDialog, ISliderMessagesReceiver
 	#region INTERNAL METHODS
 	private void SetUpInfoText()
 	{
-		textHeight = infoText.PixelSize.y / infoText.getWorldUnitsPerScreenPixel();
+		textHeight = infoText.PixelSize.y * infoText.getWorldUnitsPerScreenPixel();
 
 		// Only text taller than the 3.8 window needs the slider; shorter text gets the wider 7.5
 		// width since no slider is shown.
@@ -274,13 +274,13 @@ public class TalkPopupDialog : global::PopupDialog, ISliderMessagesReceiver
 				AcceptClicked();
 				break;
 			case ButtonId.Decline:
-				CancelClicked();
+				OnCancelClicked();
 				break;
 			case ButtonId.Ok:
 			 	OkClicked();
 				break;
 			case ButtonId.CancelArea:
-				CancelClicked();
+				OnCancelClicked();
 				break;
 			case ButtonId.Item_1:
 				ShowItemDesciption(0);
@@ -313,12 +313,12 @@ public class TalkPopupDialog : global::PopupDialog, ISliderMessagesReceiver
 		if(talkType == TalkType.HireTalk)
 			Belvilor.Instance.GetTavernPopupDialog.HirePeasant();
 
-		CancelClicked();
+		OnCancelClicked();
 	}
 
 	private void OkClicked()
 	{
-		CancelClicked();
+		OnCancelClicked();
 	}
 	#endregion
 

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+// Stand-in: the sea captain quest scripts (the episode content of those quests) are not part of this game's
+// sources. This class builds no episode and reports 0 episodes built.
+public static class EpisodesSeaCaptainQuests
+{
+	public static int BuildEpisodes_SeaCaptainQuest(EpisodeTrigger trigger, ref List<Episode> episodes)
+	{
+		return 0;
+	}
+}

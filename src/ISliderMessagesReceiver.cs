@@ -1,0 +1,6 @@
+public interface ISliderMessagesReceiver
+{
+	void OnSliderValueChanged(float NormalizedValue, Slider slider);
+	void OnSlideStarted(Slider slider);
+	void OnSlideFinished(Slider slider);
+}

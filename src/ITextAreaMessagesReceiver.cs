@@ -1,0 +1,4 @@
+public interface ITextAreaMessagesReceiver
+{
+	void OnStringChange(string str);
+}

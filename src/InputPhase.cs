@@ -1,0 +1,6 @@
+public enum InputPhase
+{
+	Began,
+	Moved,
+	Ended
+}

@@ -1,0 +1,47 @@
+/// <summary>
+/// UNDEFINED is "no item". The members are named after PL's ITEM_* keys (RuinsMap is
+/// ITEM_RUINS_MAP); the five mine maps share ITEM_MINE_MAP.
+/// </summary>
+public enum ItemType
+{
+	UNDEFINED,
+	Toolbox,
+	RuinsMap,
+	PricklyTurnip,
+	MonsterSeeker,
+	BanditsFriend,
+	PirateCompanion,
+	GuildOfHoods,
+	AathIdol,
+	FridgeFridge,
+	LetterOfSafeConduct,
+	WeatherCrane,
+	LlayakFodder,
+	LuckyPickaxe,
+	Horn,
+	Vase,
+	Puzzlebox,
+	Claw,
+	Antidotum,
+	Memuar,
+	Weed,
+	BlueSalt,
+	UedaPodmera,
+	Baaha,
+	Liquor,
+	Vial,
+	Phial2,
+	Signet,
+	Konterfekt,
+	Weecrux,
+	Muugnu,
+	MineMap_1,
+	MineMap_2,
+	MineMap_3,
+	MineMap_4,
+	MineMap_5,
+	PirateDebt,
+	BanditDebt,
+	ArmsPapers,
+	BloodlineRing
+}

@@ -1,0 +1,63 @@
+/// <summary>
+/// Every place of the world. UNDEFINED is 0 and the values run contiguously from 0, as
+/// Place.GetPlaceId assumes.
+/// </summary>
+public enum PlaceId
+{
+	UNDEFINED,
+	//capitals
+	Ovoros,
+	Vergotto,
+	//towns and villages
+	Siltarra,
+	Dunlaar,
+	VaneHoz,
+	Nar,
+	Tunengann,
+	Nortifore,
+	Asmor,
+	Urgune,
+	Ayav,
+	Fresta,
+	Varerg,
+	Narheym,
+	Reshun,
+	Seetch,
+	Sharsuun,
+	Afvung,
+	Irgendvung,
+	Satio,
+	Fasbam,
+	Gonot,
+	AnoBatta,
+	Neboro,
+	Rosuvio,
+	Letari,
+	Timiva,
+	Dalka,
+	Ranta,
+	Orse,
+	Rochty,
+	Alokai,
+	Vorbo,
+	Verno,
+	Gira,
+	Laanti,
+	Maali,
+	Yavli,
+	Parnu,
+	Zamco,
+	Magnus,
+	//places of interest
+	RuinsA,
+	RuinsB,
+	RuinsC,
+	RuinsD,
+	RuinsE,
+	RuinsF,
+	Mine_1,
+	Mine_2,
+	Mine_3,
+	Mine_4,
+	Mine_5
+}

@@ -1,0 +1,7 @@
+public enum PlacementValue
+{
+	LocalScale,
+	LocalPositionX,
+	LocalPositionY,
+	LocalPositionZ
+}

@@ -1,0 +1,6 @@
+public enum PlayerType
+{
+	MainCharacter,
+	SeaCaptain,
+	AirCaptain
+}

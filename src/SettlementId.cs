@@ -1,0 +1,48 @@
+/// <summary>
+/// Every settlement (capitals, towns and villages). A mine or a ruin carries the settlement it lies by.
+/// Place.GetSettlementCount counts these values.
+/// </summary>
+public enum SettlementId
+{
+	Ovoros,
+	Vergotto,
+	Siltarra,
+	Dunlaar,
+	VaneHoz,
+	Nar,
+	Tunengann,
+	Nortifore,
+	Asmor,
+	Urgune,
+	Ayav,
+	Fresta,
+	Varerg,
+	Narheym,
+	Reshun,
+	Seetch,
+	Sharsuun,
+	Afvung,
+	Irgendvung,
+	Satio,
+	Fasbam,
+	Gonot,
+	AnoBatta,
+	Neboro,
+	Rosuvio,
+	Letari,
+	Timiva,
+	Dalka,
+	Ranta,
+	Orse,
+	Rochty,
+	Alokai,
+	Vorbo,
+	Verno,
+	Gira,
+	Laanti,
+	Maali,
+	Yavli,
+	Parnu,
+	Zamco,
+	Magnus
+}

@@ -1,0 +1,7 @@
+public enum SpecialistType
+{
+	Guard,
+	Scout,
+	Merchant,
+	Navigator
+}

@@ -1,0 +1,7 @@
+public enum TradeMode
+{
+	Buy,
+	Sell,
+	Identify,
+	Repair
+}
