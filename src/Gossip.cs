@@ -60,9 +60,17 @@ public class Gossip
 		return gossips;
 	}
 
+	/// <summary>
+	/// An item rumour's description adds the offer, whose '^' the talk replaces with the price.
+	/// </summary>
 	private static Gossip Build(GossipClass gossipClass, string key, ItemType itemType)
 	{
 		string text = Translator.Translate(key);
-		return new Gossip(gossipClass, text, text, itemType);
+		string description = text;
+		if (gossipClass == GossipClass.Item)
+		{
+			description = text + " " + Translator.Translate("GOSSIP_ITEM_MINE_MAP");
+		}
+		return new Gossip(gossipClass, text, description, itemType);
 	}
 }

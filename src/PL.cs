@@ -419,6 +419,7 @@ public class PL
 	public const string BUILDING_BUY_STORAGE_QUESTION="Czy chcesz kupić magazyn za {0} trygonów?";
 	public const string Item_ArmsConfiscateMsg="Urzędnik zwrócił Ci równowartość skonfiskowanej broni: ^";
 	public const string Tavern_PeasantHire="Szukam pracy, panie. Mogę powozić Twoim wozem, jeśli uczciwie zapłacisz.";
+	public const string GOSSIP_ITEM_MINE_MAP="Mam mapę tej kopalni. Oddam ją za ^.";
 	public const string M_Buy="Kup";
 	public const string M_Sell="Sprzedaj";
 	public const string M_Repair="Napraw";

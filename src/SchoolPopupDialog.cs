@@ -35,6 +35,12 @@ public class SchoolPopupDialog : PopupDialog
 	public override void OnShow()
 	{
 		base.OnShow();
+		Refresh();
+		Belvilor.Instance.OnEnterBuilding(BuildingType.School);
+	}
+
+	private void Refresh()
+	{
 		BelvilorPlayer player = Belvilor.Instance.GetCurrentPlayer();
 		m_School = new School(player.CurrentPlace);
 		m_Specialists = new List<Specialist>(player.Specialists);
@@ -49,7 +55,6 @@ public class SchoolPopupDialog : PopupDialog
 				specialistNames[i].Text = Specialist.GetSpecialistName(m_Specialists[i].SpecialistType);
 			}
 		}
-		Belvilor.Instance.OnEnterBuilding(BuildingType.School);
 	}
 
 	public override void OnHide()
@@ -74,10 +79,11 @@ public class SchoolPopupDialog : PopupDialog
 	}
 
 	/// <summary>
-	/// The training popup closed: the list is shown again as the training left it.
+	/// The training popup closed: the list is shown again as the training left it, without entering
+	/// the school anew.
 	/// </summary>
 	public void OnTrain()
 	{
-		Activate();
+		Refresh();
 	}
 }
