@@ -552,7 +552,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
             
             totalCapacity = totalCapacity-calculatorParams.GetCapacity(m_Value);
             int iceBoxes = 0;
-            if (vehicleType == VehicleType.SimpleWagon)
+            if (vehicleType == VehicleType.Wagon)
                 iceBoxes = calculatorParams.GetFridgeNumber(FridgeType.Small,m_Value);
             if (vehicleType == VehicleType.CoveredWagon)
                 iceBoxes = calculatorParams.GetFridgeNumber(FridgeType.Big,m_Value);
@@ -576,7 +576,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
 
             //  sold price - broken penalty + ice box bonus.
             float bonus = 0f;
-            if (vehicleType == VehicleType.SimpleWagon)
+            if (vehicleType == VehicleType.Wagon)
                 bonus=calculatorParams.GetFridgeBonus(FridgeType.Small,m_Value);
             if (vehicleType == VehicleType.CoveredWagon)
                 bonus = calculatorParams.GetFridgeBonus(FridgeType.Big, m_Value);

@@ -224,9 +224,9 @@ public class WorkshopPopupDialog : PopupDialog, ICalculatorMessagesReceiver
 					// Read before the vehicles go: the penalty and the ice boxes follow the
 					// calculator's list of the player's vehicles.
 					total -= calculatorParams.GetBrokenPenalty(amount);
-					if (vehicleType == VehicleType.SimpleWagon || vehicleType == VehicleType.CoveredWagon)
+					if (vehicleType == VehicleType.Wagon || vehicleType == VehicleType.CoveredWagon)
 					{
-						FridgeType fridgeType = vehicleType == VehicleType.SimpleWagon ? FridgeType.Small : FridgeType.Big;
+						FridgeType fridgeType = vehicleType == VehicleType.Wagon ? FridgeType.Small : FridgeType.Big;
 						total += calculatorParams.GetFridgeBonus(fridgeType, amount);
 						player.RemoveFridges(fridgeType, calculatorParams.GetFridgeNumber(fridgeType, amount));
 					}
