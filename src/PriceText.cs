@@ -42,6 +42,7 @@ public class PriceText : MonoBehaviour
         goldText.alignment = SpriteText.Alignment_Type.Left;
         goldText.Text = string.Format("{0}", price);
 
+        this.useBracket = useBracket;
         if (useBracket)
         {
             if( leftBracket != null )
@@ -146,6 +147,7 @@ public class PriceText : MonoBehaviour
         goldText.Text = string.Format("{0}", Belvilor.GetGold(price));
         silverText.Text = string.Format("{0}", Belvilor.GetSilver(price));
 
+        this.useBracket = useBracket;
         if (useBracket)
         {
             if( leftBracket != null )

@@ -147,6 +147,19 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>Calls the method of that name taking the value (public or not) on every component, as the engine
+		/// sends OnTriggerEnter(other); a component without it is skipped silently.</summary>
+		public void SendMessage(string methodName, object value)
+		{
+			if (!activeInHierarchy)
+				return;
+			foreach (Component component in ComponentsSnapshot())
+			{
+				if (!component.destroyed)
+					Messages.Call(component, methodName, value);
+			}
+		}
+
 		/// <summary>Applies the pose of a clip at a time: the clips are blank, so there is nothing to apply.</summary>
 		public void SampleAnimation(AnimationClip animation, float time)
 		{
