@@ -403,6 +403,8 @@ public class Belvilor : MonoBehaviour, IDecisionInterface
 			DialogActionPopupDialog dialog = GetDialogActionPopupDialog;
 			dialog.Episode = m_CurrentEpisode;
 			dialog.DialogData = dialogData;
+			// An option must be chosen: Escape would hide the dialog and leave the episode running.
+			dialog.Escape = false;
 			dialog.Activate();
 		}
 		else
