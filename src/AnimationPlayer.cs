@@ -35,26 +35,6 @@ public class AnimationPlayer : MonoBehaviour
 		m_Playing = true;
 	}
 
-	public void Stop()
-	{
-		m_Playing = false;
-	}
-
-	public bool IsPlaying
-	{
-		get { return m_Playing; }
-	}
-
-	public string ClipName
-	{
-		get { return m_ClipName; }
-	}
-
-	public float NormalizedTime
-	{
-		get { return m_Time / CLIP_LENGTH; }
-	}
-
 	private void Update()
 	{
 		if (!m_Playing)
