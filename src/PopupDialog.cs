@@ -133,10 +133,7 @@ public class PopupDialog : Dialog, IButtonMessagesReceiver
 	/// </summary>
 	public virtual void OnEscapeKeyUp()
 	{
-		if (m_Escape)
-		{
-			Hide();
-		}
+		Hide();
 	}
 
 	public virtual void OnButtonTouchDown(int id)
