@@ -39,11 +39,6 @@ public class Market
 		}
 	}
 
-	public Place Place
-	{
-		get { return m_Place; }
-	}
-
 	public int GetGoodAmount(GoodType type)
 	{
 		float amount;
@@ -57,7 +52,7 @@ public class Market
 	/// <summary>
 	/// Today's price; while the lowest price is enabled for the good, that lowest price.
 	/// </summary>
-	public float GetPrice(GoodType type)
+	private float GetPrice(GoodType type)
 	{
 		if (m_LowestPrice.Contains(type))
 		{
@@ -82,7 +77,7 @@ public class Market
 	/// <summary>
 	/// The highest price the good can have at this market.
 	/// </summary>
-	public float GetMaxPrice(GoodType type)
+	private float GetMaxPrice(GoodType type)
 	{
 		return GetBasePrice(type) * (1.0f + Place.PRICE_DIFFERENCE);
 	}

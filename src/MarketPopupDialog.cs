@@ -2,11 +2,12 @@ using UnityEngine;
 
 /// <summary>
 /// The market of the current place. Of its history tabs one is shown at a time: checking a tab
-/// unchecks the others.
+/// unchecks the others. Its trend grapher draws a good's history on the camera beside it.
 /// </summary>
 public class MarketPopupDialog : PopupDialog
 {
 	public MarketHistoryTab[] tabs;
+	public PriceTrendGrapher trendGrapher;
 
 	private MarketHistoryTab m_CheckedTab = null;
 
@@ -22,6 +23,8 @@ public class MarketPopupDialog : PopupDialog
 		{
 			tab.OnInitialize();
 		}
+		// The grapher draws in its camera's post-render.
+		trendGrapher.gameObject.AddComponent<Camera>();
 	}
 
 	public void CheckHistoryTab(MarketHistoryTab tab)

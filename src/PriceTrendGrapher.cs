@@ -71,9 +71,9 @@ public class PriceTrendGrapher : MonoBehaviour
 		// values gives 30.
 		daysCount = (int)Mathf.Clamp((float)days,0,Mathf.Min((float)valueCount,799f));
 		
-		// With 100 values and 30 days, start is 69 and the samples drawn are indices 69 to 98.
+		// With 100 values and 30 days, start is 70 and the samples drawn are indices 70 to 99.
 		if (valueCount>daysCount){
-			start = valueCount-1-daysCount;
+			start = valueCount-daysCount;
 		}else{
 			start = 0;
 		}	
@@ -82,16 +82,16 @@ public class PriceTrendGrapher : MonoBehaviour
 		minPrice = 0;
 		
 		if (showPrice){
-			maxPrice = (float) market.priceTrend[goodType].Value(0);
-			minPrice = (float) market.priceTrend[goodType].Value(0);
+			maxPrice = (float) market.priceTrend[goodType].Value(start);
+			minPrice = (float) market.priceTrend[goodType].Value(start);
 			
 			for(int i=start;i<start+daysCount;i++){
 				maxPrice = Mathf.Max((float) market.priceTrend[goodType].Value(i),maxPrice);
 				minPrice = Mathf.Min((float) market.priceTrend[goodType].Value(i),minPrice);
 			}			
 		}else{
-			maxPrice = (float) market.amountTrend[goodType].Value(0);
-			minPrice = (float) market.amountTrend[goodType].Value(0);
+			maxPrice = (float) market.amountTrend[goodType].Value(start);
+			minPrice = (float) market.amountTrend[goodType].Value(start);
 			for(int i=start;i<start+daysCount;i++){
 				maxPrice = Mathf.Max((float) market.amountTrend[goodType].Value(i),maxPrice);
 				minPrice = Mathf.Min((float) market.amountTrend[goodType].Value(i),minPrice);
