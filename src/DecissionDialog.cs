@@ -76,10 +76,7 @@ public class DecissionDialog : PopupDialog
 
 	public override void OnEscapeKeyUp()
 	{
-		if (Escape)
-		{
-			Answer(false);
-		}
+		Answer(false);
 	}
 
 	private void Answer(bool yes)

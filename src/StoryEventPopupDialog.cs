@@ -57,10 +57,7 @@ public class StoryEventPopupDialog : PopupDialog
 
 	public override void OnEscapeKeyUp()
 	{
-		if (Escape)
-		{
-			Answer(false);
-		}
+		Answer(false);
 	}
 
 	public override void OnHide()
