@@ -13,11 +13,6 @@ public class BroadcastCollider : MonoBehaviour
 		Raise(InputPhase.Began);
 	}
 
-	public void OnMouseDrag()
-	{
-		Raise(InputPhase.Moved);
-	}
-
 	public void OnMouseUp()
 	{
 		Raise(InputPhase.Ended);

@@ -11,7 +11,6 @@ public class Button : ButtonBase
 	private float m_FlashPeriod = 1.0f;
 	private float m_FlashMinAlpha = 1.0f;
 	private float m_FlashTime = 0.0f;
-	private float m_Alpha = 1.0f;
 
 	public void SetActive(bool active)
 	{
@@ -44,11 +43,6 @@ public class Button : ButtonBase
 		get { return m_Flashing; }
 	}
 
-	public float Alpha
-	{
-		get { return m_Alpha; }
-	}
-
 	protected void Update()
 	{
 		if (!m_Flashing)
@@ -63,7 +57,6 @@ public class Button : ButtonBase
 
 	private void SetAlpha(float alpha)
 	{
-		m_Alpha = alpha;
 		if (renderer != null)
 		{
 			Color color = renderer.material.color;

@@ -31,11 +31,6 @@ public class Item
 		get { return m_Type; }
 	}
 
-	public ItemType ConvertibleType
-	{
-		get { return m_ConvertibleType; }
-	}
-
 	public bool Identified
 	{
 		get { return m_Identified; }

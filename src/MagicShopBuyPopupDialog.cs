@@ -32,11 +32,6 @@ public class MagicShopBuyPopupDialog : PopupDialog
 		get { return m_TradeMode; }
 	}
 
-	public ReturnDialog GetReturnDialog
-	{
-		get { return m_ReturnDialog; }
-	}
-
 	public override void OnInitialize()
 	{
 		base.OnInitialize();

@@ -159,15 +159,6 @@ public class Quest
 	}
 
 	/// <summary>
-	/// Moves to the next stage, which starts today.
-	/// </summary>
-	public void NextStep()
-	{
-		m_CurrentStep++;
-		m_CurrentStepStartDay = GetToday();
-	}
-
-	/// <summary>
 	/// The quest is failed because its stage's time ran out.
 	/// </summary>
 	public void FailByTime()

@@ -33,16 +33,6 @@ public class Slider : MonoBehaviour
 		get { return m_NormalizedValue; }
 	}
 
-	public int MaxStep
-	{
-		get { return m_MaxStep; }
-	}
-
-	public float SliderHeight
-	{
-		get { return m_SliderHeight; }
-	}
-
 	public bool IsActive
 	{
 		get { return m_Active; }

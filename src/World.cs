@@ -26,7 +26,6 @@ public class World
 
 	private List<Place> m_Places = new List<Place>();
 	private Dictionary<PlaceId, Place> m_PlacesById = new Dictionary<PlaceId, Place>();
-	private List<Connection> m_Connections = new List<Connection>();
 	private List<PlaceId> m_SeaportsIndependentByRank = new List<PlaceId>();
 	private Dictionary<VehicleType, VehicleParams> m_VehicleParams = new Dictionary<VehicleType, VehicleParams>();
 
@@ -136,7 +135,6 @@ public class World
 	private void Connect(PlaceId idPlace0, PlaceId idPlace1, ConnectionType type, bool notAvible)
 	{
 		Connection connection = new Connection(idPlace0, idPlace1, type, notAvible);
-		m_Connections.Add(connection);
 		GetPlace(idPlace0).AddConnection(connection);
 		GetPlace(idPlace1).AddConnection(connection);
 	}
@@ -287,11 +285,6 @@ public class World
 	public List<PlaceId> SeaportsIndependentByRank
 	{
 		get { return m_SeaportsIndependentByRank; }
-	}
-
-	public List<Connection> GetConnections()
-	{
-		return m_Connections;
 	}
 
 	#endregion
