@@ -77,11 +77,6 @@ public class ButtonBase : MonoBehaviour
 		m_Active = false;
 	}
 
-	public bool IsActive
-	{
-		get { return m_Active; }
-	}
-
 	public void SetEnable(bool enable)
 	{
 		m_Enabled = enable;

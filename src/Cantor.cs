@@ -10,19 +10,12 @@ public class Cantor
 	public const int MIN_DELIVERY = 5;
 	public const int MAX_DELIVERY = 15;
 
-	private Place m_Place;
 	private int m_DiamondsAmount = START_DIAMONDS;
 	// The arrival of each player (BelvilorPlayer.ArrivalCount) the shop last saw.
 	private Dictionary<PlayerType, int> m_SeenArrivals = new Dictionary<PlayerType, int>();
 
 	public Cantor(Place place)
 	{
-		m_Place = place;
-	}
-
-	public Place Place
-	{
-		get { return m_Place; }
 	}
 
 	public int DiamondsAmount

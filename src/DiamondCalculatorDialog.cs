@@ -11,7 +11,6 @@ public class DiamondCalculatorDialog : PopupDialog, ISliderMessagesReceiver
 	public PriceText priceText;
 
 	private ICalculatorMessagesReceiver m_MessagesReceiver = null;
-	private TradeMode m_TradeMode = TradeMode.Buy;
 	private float m_Price = 0.0f;
 	private int m_MaxAmount = 0;
 	private int m_Amount = 0;
@@ -34,7 +33,6 @@ public class DiamondCalculatorDialog : PopupDialog, ISliderMessagesReceiver
 	public void SetUpParams(TradeMode tradeMode, BelvilorPlayer player, int maxAmount)
 	{
 		Cantor cantor = player.CurrentPlace.Cantor;
-		m_TradeMode = tradeMode;
 		m_Price = cantor.DiamondPriceBuy;
 		if (tradeMode == TradeMode.Buy)
 		{
@@ -49,16 +47,6 @@ public class DiamondCalculatorDialog : PopupDialog, ISliderMessagesReceiver
 			m_MaxAmount = player.Diamonds;
 		}
 		m_Amount = 0;
-	}
-
-	public TradeMode TradeMode
-	{
-		get { return m_TradeMode; }
-	}
-
-	public int Amount
-	{
-		get { return m_Amount; }
 	}
 
 	public int MaxAmount

@@ -1,13 +1,11 @@
 using System.Text;
 
 /// <summary>
-/// An item a player carries. An item built with a second (convertible) type is unidentified: it
-/// turns into that type when identified.
+/// An item a player carries. An item built with a second (convertible) type is unidentified.
 /// </summary>
 public class Item
 {
 	private ItemType m_Type;
-	private ItemType m_ConvertibleType;
 	private bool m_Identified;
 	private bool m_ForSale;
 	private PlaceId m_TownId = PlaceId.UNDEFINED;
@@ -20,7 +18,6 @@ public class Item
 	public Item(ItemType type, ItemType convertibleType)
 	{
 		m_Type = type;
-		m_ConvertibleType = convertibleType;
 		m_Identified = convertibleType == ItemType.UNDEFINED;
 		// Debts and arms papers cannot be sold to a shop.
 		m_ForSale = type != ItemType.PirateDebt && type != ItemType.BanditDebt && type != ItemType.ArmsPapers;
@@ -34,7 +31,6 @@ public class Item
 	public bool Identified
 	{
 		get { return m_Identified; }
-		set { m_Identified = value; }
 	}
 
 	public bool ForSale
@@ -50,19 +46,6 @@ public class Item
 	{
 		get { return m_TownId; }
 		set { m_TownId = value; }
-	}
-
-	/// <summary>
-	/// An unidentified item becomes its convertible type.
-	/// </summary>
-	public void Identify()
-	{
-		if (m_ConvertibleType != ItemType.UNDEFINED)
-		{
-			m_Type = m_ConvertibleType;
-			m_ConvertibleType = ItemType.UNDEFINED;
-		}
-		m_Identified = true;
 	}
 
 	public string GetName()

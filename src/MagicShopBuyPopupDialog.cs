@@ -19,17 +19,11 @@ public class MagicShopBuyPopupDialog : PopupDialog
 	public SpriteText[] itemNames;
 
 	private List<Item> m_Items = new List<Item>();
-	private TradeMode m_TradeMode = TradeMode.Buy;
 	private ReturnDialog m_ReturnDialog = ReturnDialog.MagicShop;
 
 	public List<Item> Items
 	{
 		get { return m_Items; }
-	}
-
-	public TradeMode TradeMode
-	{
-		get { return m_TradeMode; }
 	}
 
 	public override void OnInitialize()
@@ -47,7 +41,6 @@ public class MagicShopBuyPopupDialog : PopupDialog
 	/// </summary>
 	public void ShowWithItems(List<Item> items, TradeMode tradeMode, ReturnDialog returnDialog)
 	{
-		m_TradeMode = tradeMode;
 		m_ReturnDialog = returnDialog;
 		m_Items = items != null ? items : GetModeItems(tradeMode);
 		// Shown before the shop closes, so that the shop's OnHide sees the list open and the player

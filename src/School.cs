@@ -5,16 +5,8 @@ public class School
 {
 	private static readonly float[] TRAIN_PRICES = { 200.0f, 500.0f, 1000.0f };
 
-	private Place m_Place;
-
 	public School(Place place)
 	{
-		m_Place = place;
-	}
-
-	public Place Place
-	{
-		get { return m_Place; }
 	}
 
 	public float GetTrainPrice(Specialist specialist)

@@ -3,15 +3,7 @@
 /// </summary>
 public class Shrine
 {
-	private Place m_Place;
-
 	public Shrine(Place place)
 	{
-		m_Place = place;
-	}
-
-	public Place Place
-	{
-		get { return m_Place; }
 	}
 }

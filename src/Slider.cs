@@ -33,11 +33,6 @@ public class Slider : MonoBehaviour
 		get { return m_NormalizedValue; }
 	}
 
-	public bool IsActive
-	{
-		get { return m_Active; }
-	}
-
 	public void SetMessagesReceiver(ISliderMessagesReceiver receiver)
 	{
 		m_MessagesReceiver = receiver;

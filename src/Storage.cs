@@ -6,19 +6,12 @@ public class Storage
 	public const float PURCHASE_COST = 2500.0f;
 	public const float CAPITAL_PURCHASE_COST = 4000.0f;
 
-	private Place m_Place;
 	private bool m_IsBuyed;
 	private float m_LastPurchaseCost;
 
 	public Storage(Place place)
 	{
-		m_Place = place;
 		m_LastPurchaseCost = place.Type == PlaceType.Capital ? CAPITAL_PURCHASE_COST : PURCHASE_COST;
-	}
-
-	public Place Place
-	{
-		get { return m_Place; }
 	}
 
 	public bool IsBuyed
