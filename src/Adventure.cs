@@ -92,10 +92,7 @@ public class Adventure
 	{
 		List<Quest> quests = new List<Quest>(m_Quests);
 		quests.AddRange(m_StoryQuests.GetQuests());
-		foreach (TutorialQuest quest in m_TutorialQuests.GetQuests())
-		{
-			quests.Add(quest);
-		}
+		quests.AddRange(m_TutorialQuests.GetQuests());
 
 		foreach (Quest quest in quests)
 		{
