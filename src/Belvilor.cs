@@ -94,6 +94,7 @@ public class Belvilor : MonoBehaviour, IDecisionInterface
 		HideHints();
 
 		settlementDialog = InstantiateObject("Dialogs/SettlementDialog", ParentType.Common).GetComponent<SettlementDialog>();
+		InstantiateObject("GooglePlayGamesButton", ParentType.Common);
 
 		InstantiatePopups();
 

@@ -135,6 +135,7 @@ public class MagicShopPopupDialog : PopupDialog, ICalculatorMessagesReceiver
 		// after the log.
 		dlgCalculator.OnInitialize();
 		dlgCalculator.SetMessagesReceiver(this);
+		dlgCalculator.gameObject.SetActive(false);
 	}
 	
 	/// <summary>

@@ -7,8 +7,8 @@ public class SignInButtonTests
 	// The sign-in is tried once per run: each test starts as a fresh run.
 	private static GooglePlayGamesButton BootWithButton(bool firstRun)
 	{
-		Game.Boot();
 		GooglePlayGamesButton._firstRun = firstRun;
+		Game.Boot();
 		return MakeButton();
 	}
 
@@ -25,9 +25,10 @@ public class SignInButtonTests
 	[Fact]
 	public void FirstStartSignsInOnceAndTurnsGreyWhenNotSignedIn()
 	{
-		GooglePlayGamesButton button = BootWithButton(true);
+		GooglePlayGamesButton._firstRun = true;
+		Game.Boot();
+		GooglePlayGamesButton button = GameObject.Find("GooglePlayGamesButton(Clone)").GetComponent<GooglePlayGamesButton>();
 
-		Host.RunFrame();
 		Assert.Equal(1, Social.AuthenticateRequestCount);
 		Assert.True(Platform.Current.AuthenticationInProgress);
 

@@ -18,6 +18,15 @@ public class StartTests
 		{
 			Assert.Equal(PopupDialog.ACCEPT_BUTTON_ID, game.GetPopup(type).buttonAccept.Id);
 		}
+		for (int i = 0; i < game.transform.childCount; i++)
+		{
+			Transform parent = game.transform.GetChild(i);
+			for (int j = 0; j < parent.childCount; j++)
+			{
+				Dialog dialog = parent.GetChild(j).GetComponent<Dialog>();
+				Assert.True(dialog == null || dialog.gameObject.activeSelf == (dialog == game.settlementDialog), parent.GetChild(j).name);
+			}
+		}
 
 		Host.Touch(game.settlementDialog.GetBuildingButton(BuildingType.MagicShop));
 
