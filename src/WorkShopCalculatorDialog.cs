@@ -585,7 +585,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
             price = (calculatorParams.price*m_Value)- GetPenalty(m_Value)+bonus;
 
 
-            float remainedPeasants = freePeasants - (m_Value * crewCount);
+            float remainedPeasants = freePeasants + (m_Value * crewCount);
             if (remainedPeasants < 0)
             {
                 freePeasantsText.Text = string.Format("No enough");
@@ -678,7 +678,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
             vehicleCapacity = World.Instance.GetVehicleParams(VehicleType.CoveredWagon).FactoryCapacity-200;
 
         iceCapacityText.Text = string.Format("Ice capacity: {0}kg",
-            currentPlayer.GetIceCapacity() + m_Value* vehicleCapacity);
+            currentPlayer.GetIceCapacity() + (calculatorParams.TradeMode == TradeMode.Sell ? -m_Value : m_Value) * vehicleCapacity);
 
         priceText.SetPriceText(price, false, false);
 

@@ -56,6 +56,8 @@ public class WorkshopTests
 
 		calculator.AmountSlider.SetNormalizedValue(1.0f);
 		Assert.Equal("285", calculator.priceText.goldText.Text);
+		// No peasant is free; selling both wagons frees their crews.
+		Assert.Equal("2", calculator.freePeasantsText.Text);
 		Touch(calculator, WorkShopCalculatorDialog.ButtonId.Sell);
 
 		// 2 x 125 - 40 for the broken one + 75 for the ice box on them.
@@ -118,6 +120,7 @@ public class WorkshopTests
 		Assert.Equal(850.0f, Game.Player.Money);
 
 		calculator = Open(shop.sellButtons[(int)WorkshopPopupDialog.Goods.SmallIceBox]);
+		Assert.Equal("Ice capacity: 0kg", calculator.iceCapacityText.Text);
 		Touch(calculator, WorkShopCalculatorDialog.ButtonId.Sell);
 
 		Assert.Equal(0, Game.Player.GetFridgeNoOfType(FridgeType.Small));
