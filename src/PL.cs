@@ -403,7 +403,7 @@ public class PL
 	public const string WORKSHOP_SELL="Sprzedaj";
 	public const string WORKSHOP_REPAIR="Napraw";
 	//POPUPS Finish
-	//gaps: episode texts
+	//Episodes starts
 	public const string OnPartyHerbSell="Na zabawie w gospodzie jeden z biesiadników wypytuje o górskie ziele. Za całe, które wieziesz, oferuje {0} trigonów.";
 	public const string OnPartyHerbSell_OPTION_0="Sprzedaję.";
 	public const string OnPartyHerbSell_OPTION_1="Nie sprzedam.";
@@ -413,7 +413,8 @@ public class PL
 	public const string ScenarioFinal="Gratulacje kupcu! Scenariusz został ukończony.";
 	public const string QuestSummary="Zadanie ukończone.";
 	public const string FerryCross="Przeprawiasz się promem na drugi brzeg rzeki.";
-	//gaps: model texts
+	//Episodes stops
+	//Buildings, calculators and items starts
 	public const string BUILDING_BUY_NO_MONEY="Masz tylko {0} trygonów, a ten budynek kosztuje {1} trygonów.";
 	public const string BUILDING_BUY_QUESTION="Czy chcesz kupić ten budynek za {0} trygonów?";
 	public const string BUILDING_BUY_STORAGE_QUESTION="Czy chcesz kupić magazyn za {0} trygonów?";
@@ -439,10 +440,12 @@ public class PL
 	public const string ITEM_NAME_BANDIT_DEBT="dług zbójcy";
 	public const string ITEM_NAME_ARMS_PAPERS="pokwitowanie za broń";
 	public const string ITEM_NAME_BLOODLINE_RING="rodowy pierścień";
-	//gaps: hint texts (ButtonBase.Hint)
+	//Buildings, calculators and items stops
+	//Hints starts
 	public const string HINT_BUY_AVERGE_PRICE="Średnia cena, po której kupiłeś ten towar.";
 	public const string HINT_CUSTOMS_DUTY="Cło, które płacisz przy wwozie towarów do miasta.";
 	public const string HINT_QUESTS="Zadania, które teraz wykonujesz.";
 	public const string HINT_SEASONS="Pora roku zmienia ceny towarów i stan dróg.";
 	public const string HINT_SOCIAL_RANK="Twoja pozycja społeczna otwiera przed Tobą kolejne budynki.";
+	//Hints stops
 }

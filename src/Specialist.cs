@@ -1,10 +1,8 @@
 /// <summary>
-/// A specialist of a player's company, trained at schools from rank level 0 up to MAX_RANK_LEVEL.
+/// A specialist of a player's company, trained at schools from rank level 0 up to the last level that a school prices.
 /// </summary>
 public class Specialist
 {
-	public const int MAX_RANK_LEVEL = 2;
-
 	private SpecialistType m_SpecialistType;
 	private int m_RankLevel;
 	private bool m_IsTraining;
