@@ -381,7 +381,7 @@ public partial class BelvilorSaves
 
 		public const string RUGS_BOUGHT_STRING = "RUBO";
 
-		public const int RUGS_BOUGHT = 1347179599;
+		public const int RUGS_BOUGHT = 1381319247;
 
 		public const string WOLVES_STEP_3_STRING = "WOSC";
 
@@ -1570,13 +1570,9 @@ public partial class BelvilorSaves
 
 		public const uint HINT_QUESTS = 1213289797u;
 
-		/// <summary>
-		/// HINT_SEASONS has the same "HRPE" string and the same 1213354053 value as
-		/// HINT_REGIONAL_PECUILARY. Any lookup by tag gets the same key for both.
-		/// </summary>
-		public const string HINT_SEASONS_STRING = "HRPE";
+		public const string HINT_SEASONS_STRING = "HSEA";
 
-		public const uint HINT_SEASONS = 1213354053u;
+		public const uint HINT_SEASONS = 1213416769u;
 
 		public const string HINT_DARK_COUNCIL_STRING = "HDCO";
 

@@ -7,6 +7,7 @@ public class Cantor
 {
 	public const int START_DIAMONDS = 20;
 	public const float DIAMOND_PRICE = 100.0f;
+	public const float DIAMOND_SELL_PRICE = 90.0f;
 	public const int MIN_DELIVERY = 5;
 	public const int MAX_DELIVERY = 15;
 
@@ -26,6 +27,11 @@ public class Cantor
 	public float DiamondPriceBuy
 	{
 		get { return DIAMOND_PRICE; }
+	}
+
+	public float DiamondPriceSell
+	{
+		get { return DIAMOND_SELL_PRICE; }
 	}
 
 	public void AddDiamonds(int amount)

@@ -28,12 +28,12 @@ public class DiamondCalculatorDialog : PopupDialog, ISliderMessagesReceiver
 
 	/// <summary>
 	/// Buying: at most the dealer's stock and what the player's money pays, and at most maxAmount
-	/// unless it is -1. Selling: the player's diamonds. Both at the dealer's price.
+	/// unless it is -1, at the dealer's price. Selling: the player's diamonds, at the dealer's sell price.
 	/// </summary>
 	public void SetUpParams(TradeMode tradeMode, BelvilorPlayer player, int maxAmount)
 	{
 		Cantor cantor = player.CurrentPlace.Cantor;
-		m_Price = cantor.DiamondPriceBuy;
+		m_Price = tradeMode == TradeMode.Buy ? cantor.DiamondPriceBuy : cantor.DiamondPriceSell;
 		if (tradeMode == TradeMode.Buy)
 		{
 			m_MaxAmount = Mathf.Min(cantor.DiamondsAmount, Mathf.FloorToInt(player.Money / m_Price));

@@ -46,8 +46,8 @@ public class HintBody : MonoBehaviour, IButtonMessagesReceiver
 
 	private HintBodyAlignment GetAlignment(Vector3 pos) {
 		// The camera is resolved once and cached: by object name when cameraName is set, otherwise
-		// the game's 2D camera. If no object has that name, it stays null and is looked up again
-		// on the next call.
+		// the game's 2D camera. If no object has that name, it stays null, the game's 2D camera
+		// serves this call, and it is looked up again on the next call.
 		if(cam2D == null) {
 			if(!string.IsNullOrEmpty(cameraName)) {
 				GameObject go = GameObject.Find(cameraName);
@@ -58,7 +58,7 @@ public class HintBody : MonoBehaviour, IButtonMessagesReceiver
 				cam2D = Belvilor.Instance.cam2D;
 			}
 		}
-		Vector3 viewPos = cam2D.WorldToViewportPoint(pos);
+		Vector3 viewPos = (cam2D != null ? cam2D : Belvilor.Instance.cam2D).WorldToViewportPoint(pos);
 		Debug.Log(pos+" => "+viewPos);
 		// The viewport is split at 0.5 on each axis. A point exactly at 0.5 counts as left or
 		// lower.

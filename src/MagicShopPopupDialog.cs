@@ -153,7 +153,7 @@ public class MagicShopPopupDialog : PopupDialog, ICalculatorMessagesReceiver
 		}
 		if (tradeMode == TradeMode.Sell)
 		{
-			float price = Belvilor.Instance.CurrentPlayer.CurrentPlace.Cantor.DiamondPriceBuy;
+			float price = Belvilor.Instance.CurrentPlayer.CurrentPlace.Cantor.DiamondPriceSell;
 			Belvilor.Instance.CurrentPlayer.RemoveDiamonds(amount);
 			Belvilor.Instance.CurrentPlayer.CurrentPlace.Cantor.AddDiamonds(amount);
 			Belvilor.Instance.CurrentPlayer.AddMoney(amount * price, true);

@@ -135,8 +135,8 @@ public class PriceText : MonoBehaviour
 
     public virtual void SetPriceText(float price, bool useBracket = false, bool goldOnly = false)
     {
-        silverSprite.gameObject.SetActive(true);
-        silverText.gameObject.SetActive(true);
+        silverSprite.gameObject.SetActive(!goldOnly);
+        silverText.gameObject.SetActive(!goldOnly);
 
         goldText.anchor = SpriteText.Anchor_Pos.Middle_Left;
         goldText.alignment = SpriteText.Alignment_Type.Left;
@@ -175,13 +175,19 @@ public class PriceText : MonoBehaviour
     }
     
     /// <summary>
-    /// Uses the same layout as ResizeGoldOnly, with silver text and coin after the gold coin.
-    /// Nothing moves unless both coin sprites are assigned.
+    /// Uses the same layout as ResizeGoldOnly, with silver text and coin after the gold coin, or
+    /// is ResizeGoldOnly when goldOnly is set. Nothing moves unless both coin sprites are assigned.
     /// </summary>
     public void Resize( bool goldOnly )
     {
         if (goldSprite == null || silverSprite == null)
             return;
+
+        if (goldOnly)
+        {
+            ResizeGoldOnly();
+            return;
+        }
 
         // Set Font Size
         const float spriteTextTo3DModel = 1.3333f;

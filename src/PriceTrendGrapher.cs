@@ -121,7 +121,8 @@ public class PriceTrendGrapher : MonoBehaviour
 		
 		// GL.LoadOrtho maps 0..1 to the screen, so pixel sizes are divided by the screen size.
 		widthPerValue = ((width - startX*2)/daysCount)/width;
-		heightPerValue = ((height-startY*2) / (priceDiff))/height;
+		// A flat trend (max equal to min) is drawn along the graph's bottom edge.
+		heightPerValue = priceDiff > 0 ? ((height-startY*2) / (priceDiff))/height : 0;
 		
 		// Subtracting minPrice*heightPerValue puts the minimum value on the graph's bottom edge at
 		// startY.

@@ -23,10 +23,10 @@ public class SnapToEdge : MonoBehaviour
 			    transform.localPosition = new Vector3(screenBounds.x * 0.5f - offset.x,transform.localPosition.y+offset.y,transform.localPosition.z+offset.z);
 			    break;
 			case Direction.Up:        
-			    transform.localPosition = new Vector3(transform.localPosition.x+offset.x, -screenBounds.y * 0.5f + offset.y,transform.localPosition.z+offset.z);
+			    transform.localPosition = new Vector3(transform.localPosition.x+offset.x, screenBounds.y * 0.5f - offset.y,transform.localPosition.z+offset.z);
 			    break;
 			case Direction.Down:        
-			    transform.localPosition = new Vector3(transform.localPosition.x+offset.x, screenBounds.y * 0.5f - offset.y,transform.localPosition.z+offset.z);
+			    transform.localPosition = new Vector3(transform.localPosition.x+offset.x, -screenBounds.y * 0.5f + offset.y,transform.localPosition.z+offset.z);
 			    break;
 		}
 	}

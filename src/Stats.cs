@@ -137,7 +137,8 @@ public class Stats
 				// one and 353 remains.
 				prevStat = (int)(totalSum - int.MaxValue);
 			} else {
-				prevStat += stat;
+				// A loss stops the platform value at zero, so later updates still reach it.
+				prevStat = Mathf.Max(prevStat + stat, 0);
 			}
 			// Both counters are written every time, even when only the first changed.
 			Platform.Current.SetStat (type, prevStat);

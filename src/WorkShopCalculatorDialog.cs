@@ -815,8 +815,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
 	//=====================================================================
     public void OnStringChange(string str)
     {
-		// Text that does not parse becomes 0. Values above sliderMax are clamped, but negative
-		// input is not.
+		// Text that does not parse becomes 0. Values are clamped to sliderMin..sliderMax.
 		int value = 0;
 		try
 		{
@@ -830,13 +829,16 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
 		{
 			value = calculatorParams.sliderMax;
 		}
+		if( value < calculatorParams.sliderMin )
+		{
+			value = calculatorParams.sliderMin;
+		}
 		amountTextArea.UpdateText( value.ToString() );
 		m_Value = value;
-		// The normalised position divides by the range without subtracting sliderMin, so it only
-		// lines up with RecalcValue when sliderMin is 0.
+		// The normalised position is the inverse of RecalcValue's mapping.
 		AmountSlider.SetPosQuiet(
 			SliderKnobPosition.NormalizedValue,
-			(float)value / (float)(calculatorParams.sliderMax - calculatorParams.sliderMin) );
+			(float)(value - calculatorParams.sliderMin) / (float)(calculatorParams.sliderMax - calculatorParams.sliderMin) );
         UpdateInfoTexts();
     }
     //=====================================================================

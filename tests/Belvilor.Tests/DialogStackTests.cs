@@ -125,6 +125,19 @@ public class DialogStackTests
 		Assert.False(game.hintBody.body.activeSelf);
 	}
 
+	[Fact]
+	public void HintWhoseNamedCameraIsMissingAlignsByTheGameCamera()
+	{
+		Belvilor game = Game.Boot();
+		game.hintBody.cam2D = null;
+		game.hintBody.cameraName = "NoSuchCamera";
+
+		Host.Touch(NewHintArea(3f, 2f));
+
+		Assert.True(game.hintBody.IsVisible);
+		Assert.Equal(new Vector3(1f, -1f, 1f), game.hintBody.body.transform.localScale);
+	}
+
 	private static HintArea NewHintArea(float x, float y)
 	{
 		GameObject go = new GameObject("HintArea");

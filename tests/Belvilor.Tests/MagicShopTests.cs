@@ -60,7 +60,7 @@ public class MagicShopTests
 
 		Assert.Equal(3, Game.Player.Diamonds);
 		Assert.Equal(stock + 2, cantor.DiamondsAmount);
-		Assert.Equal(World.START_MONEY + 2 * cantor.DiamondPriceBuy, Game.Player.Money);
+		Assert.Equal(World.START_MONEY + 2 * Cantor.DIAMOND_SELL_PRICE, Game.Player.Money);
 
 		Host.Touch(shop.sellDiamondButton);
 		calculator.slider.SetNormalizedValue(1.0f);

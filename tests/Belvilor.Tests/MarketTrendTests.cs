@@ -43,6 +43,20 @@ public class MarketTrendTests
 	}
 
 	[Fact]
+	public void FlatTrendIsDrawnAtItsOwnHeight()
+	{
+		PriceTrendGrapher grapher = OpenGrapher();
+		Game.Player.CurrentPlace.EnableLowestPrice(GoodType.Food, true);
+		NextDays(3);
+
+		grapher.ShowTrend(GoodType.Food, 2, true);
+		Host.RunFrame();
+
+		Assert.Equal(5, GL.RecordedLines.Count);
+		Assert.All(GL.RecordedLines, line => Assert.True(float.IsFinite(line.from.y) && line.from.y == line.to.y));
+	}
+
+	[Fact]
 	public void HideTouchHidesTheTrendAndNothingIsDrawnWhileHidden()
 	{
 		PriceTrendGrapher grapher = OpenGrapher();

@@ -71,6 +71,13 @@ public class PriceTextTests
 		Assert.False(price.silverSprite.gameObject.activeSelf);
 		Assert.Equal(3.533f, price.TextWidth, 3);
 		Assert.Equal(0.967f, price.goldSprite.transform.localPosition.x, 3);
+
+		price.SetPriceText(1234.56f, false, true);
+
+		Assert.Equal("1234", price.goldText.Text);
+		Assert.False(price.silverText.gameObject.activeSelf);
+		Assert.False(price.silverSprite.gameObject.activeSelf);
+		Assert.Equal(3.533f, price.TextWidth, 3);
 	}
 
 	[Fact]

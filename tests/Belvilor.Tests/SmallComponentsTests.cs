@@ -27,13 +27,13 @@ public class SmallComponentsTests
 		Assert.Equal(new Vector3(x, y, z), placed);
 	}
 
-	// The view is 30 high; at 16:9 and wider it is 53.333 wide, at 4:3 40. Up is the edge below the middle.
+	// The view is 30 high; at 16:9 and wider it is 53.333 wide, at 4:3 40. Up is the edge above the middle.
 	[Theory]
 	[InlineData(Direction.Left, 1280, 720, -25.667f, 7f)]
 	[InlineData(Direction.Right, 1024, 768, 19f, 7f)]
 	[InlineData(Direction.Right, 2560, 1080, 25.667f, 7f)]
-	[InlineData(Direction.Up, 1280, 720, 6f, -13f)]
-	[InlineData(Direction.Down, 1280, 720, 6f, 13f)]
+	[InlineData(Direction.Up, 1280, 720, 6f, 13f)]
+	[InlineData(Direction.Down, 1280, 720, 6f, -13f)]
 	public void SnapsToScreenEdgeOfMainCamera(Direction edge, int width, int height, float x, float y)
 	{
 		Game.Boot();

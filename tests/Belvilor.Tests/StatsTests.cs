@@ -59,15 +59,15 @@ public class StatsTests
 	}
 
 	[Fact]
-	public void NegativePlatformValueSkipsPushButLocalStillRises()
+	public void LossStopsPlatformValueAtZeroAndLaterGainsStillPush()
 	{
 		Stats stats = Start(StatType.KnifeGameBilans);
 		stats.IncreaseValue(StatType.KnifeGameBilans, -1);
-		Assert.Equal(-1, Platform.Current.GetLocalStat(StatType.KnifeGameBilans));
+		Assert.Equal(0, Platform.Current.GetLocalStat(StatType.KnifeGameBilans));
 
 		stats.IncreaseValue(StatType.KnifeGameBilans, 5);
 
-		Assert.Equal(-1, Platform.Current.GetLocalStat(StatType.KnifeGameBilans));
+		Assert.Equal(5, Platform.Current.GetLocalStat(StatType.KnifeGameBilans));
 		Assert.Equal(4, stats.GetValue(StatType.KnifeGameBilans));
 	}
 

@@ -172,5 +172,9 @@ public class WorkshopTests
 		Assert.Equal("3", calculator.amountTextArea.Text.Text);
 		Assert.Equal(1.0f, calculator.AmountSlider.NormalizedValue);
 		Assert.Equal("750", calculator.priceText.goldText.Text);
+
+		calculator.amountTextArea.TypeText("0");
+		Assert.Equal("1", calculator.amountTextArea.Text.Text);
+		Assert.Equal("250", calculator.priceText.goldText.Text);
 	}
 }
