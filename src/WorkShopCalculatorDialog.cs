@@ -245,8 +245,8 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
             if (type == FridgeType.Big)
                 remainType = player.GetVehicleNoOfType(VehicleType.CoveredWagon) - player.GetFridgeNoOfType(type);
             // Division by unitPrice assumes a nonzero buy price.
-            int num = Mathf.FloorToInt((float)player.Money / unitPrice);
-            Max = Mathf.Min(num, remainType);
+            int playerBasedAmount = Mathf.FloorToInt(player.Money / unitPrice);
+            Max = Mathf.Min(playerBasedAmount, remainType);
         }
         if (tradeMode == TradeMode.Sell)
         {
@@ -268,18 +268,14 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
         if (tradeMode == TradeMode.Buy)
         {
             unitPrice = World.Instance.GetHorseBuyPrice();
-            int num = BelvilorPlayer.MAX_CARTS;
-
             // One horse per cart, limited further by the workshop's horse stock and by the
             // player's money.
             int remaining= player.GetCartsNo()- player.GetHorseCount();
 
             remaining = Mathf.Min(Belvilor.Instance.GetWorkshopPopupDialog.SuperHorsesCount(), remaining);
 
-            int playerBasedAmount = Mathf.FloorToInt((float)player.Money / unitPrice);
-            num = Mathf.Min(playerBasedAmount, remaining);
-
-            Max = num;
+            int playerBasedAmount = Mathf.FloorToInt(player.Money / unitPrice);
+            Max = Mathf.Min(playerBasedAmount, remaining);
         }
         if (tradeMode == TradeMode.Sell)
         {
@@ -309,7 +305,6 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
         if (tradeMode == TradeMode.Buy)
         {
             unitPrice = Belvilor.Instance.GetWorkshopPopupDialog.GetVehicleBuyPrice(vehicleType);
-            int num = 0;
             // Buy count is the least of the free cart slots, the workshop stock for wagon types,
             // and what the player's money covers.
             int remainType = BelvilorPlayer.MAX_CARTS-player.GetVehicleNoOfType(vehicleType);
@@ -321,9 +316,8 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
             if (vehicleType == VehicleType.CoveredWagon)
                 remainType = Mathf.Min(Belvilor.Instance.GetWorkshopPopupDialog.CoveredWagon(), remainType);
             
-            int playerBasedAmount = Mathf.FloorToInt((float)player.Money / unitPrice);
-            num = Mathf.Min(playerBasedAmount, remainType);
-            secondStep = num;
+            int playerBasedAmount = Mathf.FloorToInt(player.Money / unitPrice);
+            secondStep = Mathf.Min(playerBasedAmount, remainType);
         }
         if (tradeMode == TradeMode.Sell)
         {
@@ -341,7 +335,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
             int brokenCount = player.GetBrokenVehicleNoOfType(vehicleType);
             vehicleList = player.GetBrokenVehicleListOfType(vehicleType);
 
-            int playerBasedAmount = Mathf.FloorToInt((float)player.Money / unitPrice);
+            int playerBasedAmount = Mathf.FloorToInt(player.Money / unitPrice);
             secondStep = Mathf.Min(playerBasedAmount, brokenCount);
         }
         calculatorParams = new CaluclatorParams (tradeMode,unitPrice,capacity,firstStep,secondStep,vehicleList,vehicleType);
@@ -360,20 +354,20 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
         if (calculatorParams.TradeMode == TradeMode.Buy)
         {
             titleText.Text = Localization.current.GetMessage("M_Buy");
-            button[0].gameObject.SetActive(true);
-            button[1].gameObject.SetActive(false);
+            button[(int)ButtonId.Buy].gameObject.SetActive(true);
+            button[(int)ButtonId.Sell].gameObject.SetActive(false);
         }
         if (calculatorParams.TradeMode == TradeMode.Sell)
         {
             titleText.Text = Localization.current.GetMessage("M_Sell");
-            button[1].gameObject.SetActive(true);
-            button[0].gameObject.SetActive(false);
+            button[(int)ButtonId.Sell].gameObject.SetActive(true);
+            button[(int)ButtonId.Buy].gameObject.SetActive(false);
         }
 
         if (calculatorParams.TradeMode == TradeMode.Repair)
         {
-            button[1].gameObject.SetActive(true);
-            button[0].gameObject.SetActive(false);
+            button[(int)ButtonId.Sell].gameObject.SetActive(true);
+            button[(int)ButtonId.Buy].gameObject.SetActive(false);
             titleText.Text = Localization.current.GetMessage("M_Repair");
         }
 
@@ -440,10 +434,10 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
 		// one unit, only the slider and max button are hidden.
 		if( calculatorParams.sliderMax == 0 )
 		{
-			button[3].SetEnable(false);
-			button[0].SetEnable(false);
-			button[1].SetEnable(false);
-			button[3].gameObject.SetActive(false);
+			button[(int)ButtonId.Max].SetEnable(false);
+			button[(int)ButtonId.Buy].SetEnable(false);
+			button[(int)ButtonId.Sell].SetEnable(false);
+			button[(int)ButtonId.Max].gameObject.SetActive(false);
 			AmountSlider.gameObject.SetActive(false);
 			amountTextArea.SetEnable(false);
 		}
@@ -451,28 +445,28 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
 		{
 			if( calculatorParams.sliderMax > 1 )
 			{
-				button[3].gameObject.SetActive(true);
-				button[3].SetEnable(true);
+				button[(int)ButtonId.Max].gameObject.SetActive(true);
+				button[(int)ButtonId.Max].SetEnable(true);
 				AmountSlider.gameObject.SetActive(true);
 			}
 			else
 			{
-				button[3].gameObject.SetActive(false);
+				button[(int)ButtonId.Max].gameObject.SetActive(false);
 				AmountSlider.gameObject.SetActive(false);
 				amountTextArea.SetEnable(false);
 			}
 
 			if( calculatorParams.TradeMode == TradeMode.Buy)
 			{
-				button[0].SetEnable(true);
+				button[(int)ButtonId.Buy].SetEnable(true);
 			}
 			if( calculatorParams.TradeMode == TradeMode.Sell)
 			{
-				button[1].SetEnable(true);
+				button[(int)ButtonId.Sell].SetEnable(true);
 			}
 			if( calculatorParams.TradeMode == TradeMode.Repair)
 			{
-				button[1].SetEnable(true);
+				button[(int)ButtonId.Sell].SetEnable(true);
 			}
 		}
 		// resume error status
@@ -558,15 +552,15 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
                 iceBoxes = calculatorParams.GetFridgeNumber(FridgeType.Big,m_Value);
 
             // Each sold ice box frees 100kg.
-            totalCapacity = totalCapacity + iceBoxes*100;
+            totalCapacity = totalCapacity + iceBoxes*BelvilorPlayer.FRIDGE_WEIGHT;
 
             if (usedCapacity > totalCapacity)
             {
                 // Quest goods are excused from the capacity check, so the overflow is only
                 // blocking when other cargo alone exceeds capacity. The red text still shows
                 // either way.
-                int aslabaz = currentPlayer.GetGoodAmount(GoodType.QuestGoods);
-                if ((usedCapacity - aslabaz) > totalCapacity)
+                int questGoodsAmount = currentPlayer.GetGoodAmount(GoodType.QuestGoods);
+                if ((usedCapacity - questGoodsAmount) > totalCapacity)
                     inValidType = 2;
                 totalCapacityText.renderer.material = wrongMaterial;
             }
@@ -637,7 +631,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
 
         int fridgeCount=currentPlayer.GetFridgeNoOfType(calculatorParams.FridgeType);
 
-        int currentFridgeCount = 0;
+        int capacityDecrease = 0;
         totalCapacity = currentPlayer.TotalCapacity;
         usedCapacity = currentPlayer.TotalWeight;
 
@@ -645,8 +639,8 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
         {
             // Each ice box takes 100kg of cart capacity. Buying lowers usable capacity, and if the
             // current load no longer fits, the purchase is blocked.
-            currentFridgeCount = fridgeCount*100 + m_Value*100;
-            totalCapacity = totalCapacity-(m_Value*100);
+            capacityDecrease = fridgeCount*BelvilorPlayer.FRIDGE_WEIGHT + m_Value*BelvilorPlayer.FRIDGE_WEIGHT;
+            totalCapacity = totalCapacity-(m_Value*BelvilorPlayer.FRIDGE_WEIGHT);
 
             if (usedCapacity > totalCapacity)
             {
@@ -658,8 +652,8 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
         }
         if (calculatorParams.TradeMode == TradeMode.Sell)
         {
-            currentFridgeCount = fridgeCount*100 - m_Value * 100;
-            totalCapacity = totalCapacity + (m_Value) * 100;
+            capacityDecrease = fridgeCount*BelvilorPlayer.FRIDGE_WEIGHT - m_Value * BelvilorPlayer.FRIDGE_WEIGHT;
+            totalCapacity = totalCapacity + (m_Value) * BelvilorPlayer.FRIDGE_WEIGHT;
         }
 
         float price = (calculatorParams.price * m_Value);
@@ -667,7 +661,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
         totalCapacityText.Text = string.Format("{0}kg", totalCapacity);
         usedCapacityText.Text = string.Format("{0}kg", usedCapacity);
         capacityDecreaseText.Text = string.Format("Carts capacity decrease: {0}kg",
-            currentFridgeCount);
+            capacityDecrease);
 
         float vehicleCapacity = 0;
         // Ice capacity added per box is the wagon's factory capacity minus 100 for small boxes, or
@@ -847,7 +841,7 @@ public class WorkShopCalculatorDialog : PopupDialog, ISliderMessagesReceiver, IT
 		base.OnInitialize();
 		for (int i = 0; i < button.Length; ++i)
 		{
-			button[i].Id = (int)i;
+			button[i].Id = i;
 			button[i].SetMessagesReceiver(this);
 		}
 		AmountSlider.SetMessagesReceiver( this );
