@@ -41,8 +41,8 @@ public class GooglePlayGamesButton : MonoBehaviour {
 		}			
 	}
 	
-	void onAuthComplete(bool state) {
-		Debug.Log("onAuthComplete " + state);
+	void onAuthComplete(bool success) {
+		Debug.Log("onAuthComplete " + success);
 	}
 	
 	void onAchievementsLoaded(UnityEngine.SocialPlatforms.IAchievement[] achievs) {

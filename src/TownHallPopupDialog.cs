@@ -183,23 +183,23 @@ public class TownHallPopupDialog : PopupDialog, IDecisionInterface
 		// Price is the town's minimum Arms price moved by up to 20% either way, e.g. a minimum of
 		// 100 gives 80 to 120. The single roll is shared by every paper in this cash-in.
 		float price = minArmsPrice + Random.Range (-0.2f * minArmsPrice, 0.2f * minArmsPrice);
-		float items = 0;
+		float total = 0;
 
 		foreach (Item currentItem in armsPapers)
 		{
 			// Each paper pays its confiscated arms count times the shared price, e.g. 15 arms at
 			// 110 gives 1650. Papers are removed as they are paid so they cannot be cashed twice.
-			items += currentItem.armsConfiscated * price;
+			total += currentItem.armsConfiscated * price;
 			player.RemoveItem (currentItem);
 		}
 
 		// With no papers for this town the total stays 0, yet money is still added and the message
 		// still shows.
-		player.AddMoney (items, true);
+		player.AddMoney (total, true);
 
 		string desc = Localization.current.GetMessage ("Item_ArmsConfiscateMsg");
 		
-		Belvilor.Instance.GetStoryEventPopupDialog.SetMessageWithPrice (desc, items, null);
+		Belvilor.Instance.GetStoryEventPopupDialog.SetMessageWithPrice (desc, total, null);
 		
 		button[(int)ButtonId.ArmsPaper].gameObject.SetActive(false);
 	}
