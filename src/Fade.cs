@@ -107,7 +107,7 @@ public class Fade : MonoBehaviour
 
         animationState = null;
 
-        animationState = animation[animationNames[(Int32)fadeType]];
+        animationState = animation[animationNames[fadeType]];
     }
 
     public void HideFade()

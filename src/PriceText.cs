@@ -324,20 +324,18 @@ public class PriceText : MonoBehaviour
     {
         spriteText.ExceptionChar = '|';
         spriteText.CheckExceptionChar = true;
-        string tempString = symbol.ToString();
         // Taken from the unreplaced text. Everything before the symbol stays the same, so this is
         // also where the '|' run begins.
-        int index = text.IndexOf(tempString);
+        int index = text.IndexOf(symbol.ToString());
 
         // Set Gold
         SetPriceText(money, false);
 
         // 제외할 문자(꺽쇠)를 'symbol' 만큼 넣는다
         float ignoreCharWidth = spriteText.GetCharWidth("|");
-        float textWidth = TextWidth;
 
         // 몇개 필요한지 계산
-        int len = (Int32)( textWidth / ignoreCharWidth );
+        int len = (Int32)( TextWidth / ignoreCharWidth );
 
         // exception 문자 집어 넣어
         string exceptionStr = string.Empty;
