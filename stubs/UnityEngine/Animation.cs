@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine's legacy Animation, AnimationState, AnimationClip and AnimationEvent (Unity 4 API
 // shape). The clips are art that is missing here: any clip name gives a state of a blank clip of ClipLength seconds.
 // Host.RunFrame advances playing states by Time.deltaTime * speed; a state that passes its end (or 0 when playing
-// backwards) clamps there and stops (wrap mode Once). No animation event is raised: where a job ends on one, the
+// backwards) clamps there and stops (wrap mode Once). No animation event is raised: where a script ends on one, the
 // host calls that method as the clip's event would. Sample() and GameObject.SampleAnimation have no pose to apply.
 using System.Collections.Generic;
 
